@@ -1,4 +1,3 @@
-using Domain.Interfaces;
 using RemoteMobileDataTransfer.Contabilidade_Gerencial.Comunication;
 namespace Domain.ContabilidadeGerencial
 {

@@ -1,5 +1,4 @@
 using Constants.Financeiro;
-using Constants.Enum;
 
 namespace Domain.Financeiro
 {
